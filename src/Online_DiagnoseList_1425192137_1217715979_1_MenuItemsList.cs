@@ -1,0 +1,28 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    using CoDIA.BasicDataTypes;
+    using CoDIA.Extension.EDDDataTypes;
+    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using CoDIA.Extension.EDDDataTypes.ListItem;
+    using CoDIA.Extension.EDDDataTypes.ListItem.Mapper;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Infrastructure.Localization;
+
+    /// <summary>
+    /// Diagnostics entry that holds only a reference to the diagnostics list page, so the page
+    /// content is defined under that menu name.
+    /// </summary>
+    internal class Online_DiagnoseList_1425192137_1217715979_1_MenuItemsList : IEDDMenuItemsListProvider 
+    {
+
+        public MenuListItem[] GetList()
+        {
+			// A single entry; renaming the referenced menu breaks this link.
+			MenuListItem[] menuItems = new MenuListItem[]
+			{
+				new MenuMenuListItem("Online_DiagnoseListPage_150597894_1425192137_1")
+			};
+			return menuItems;
+        }
+    }
+}

@@ -1,0 +1,38 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    using System.Drawing;
+    using CoDIA.BasicDataTypes;
+    using CoDIA.Extension.EDDDataTypes;
+	using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+	using CoDIA.Extension.EDDDataTypes.ListItem;
+    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDModules;
+    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDModules.DataObjects;
+    using CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
+    using CoDIA.Extension.Interfaces.DeviceModel;
+	using CoDIA.Infrastructure;
+	using CoDIA.Infrastructure.Localization;
+    using CoDIA.Services;
+    using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
+
+    /// <summary>
+    /// Supplies the HART configuration page by nesting one submenu, so the page contents come
+    /// entirely from the referenced menu name.
+    /// </summary>
+    internal class Online_HARTConfiguration20_973099736_1679959396_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// The returned name must match a registered menu exactly; the string is resolved by lookup
+        /// and is not checked at compile time.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem( "Online_HartConfiguration20Page_2089792261_973099736_1" )
+            } ;
+        }
+    }
+
+}

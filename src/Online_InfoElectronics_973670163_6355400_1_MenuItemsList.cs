@@ -1,0 +1,38 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    using System.Drawing;
+    using CoDIA.BasicDataTypes;
+    using CoDIA.Extension.EDDDataTypes;
+	using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+	using CoDIA.Extension.EDDDataTypes.ListItem;
+    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDModules;
+    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDModules.DataObjects;
+    using CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
+    using CoDIA.Extension.Interfaces.DeviceModel;
+	using CoDIA.Infrastructure;
+	using CoDIA.Infrastructure.Localization;
+    using CoDIA.Services;
+    using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
+
+    /// <summary>
+    /// Supplies the electronics information page as a single nested submenu, so every visible item
+    /// is defined under the referenced name.
+    /// </summary>
+    internal class Online_InfoElectronics_973670163_6355400_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Renaming the referenced menu requires changing this string too, because the reference is
+        /// resolved by name and a mismatch is not caught at compile time.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem( "Online_InfoElectronics_1672988512_973670163_1" )
+            } ;
+        }
+    }
+
+}
