@@ -6,6 +6,7 @@ using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.BasicDataTypes;
+using EDDDataTypes = CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 
 
 

@@ -31,6 +31,9 @@ using CoDIA.Infrastructure.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Infrastructure.Localization;
 
 
 
@@ -675,6 +678,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		Information_StatisticalSensorDiagnostics_1 = 268436797,
         }
         #endregion
+
+		/// <summary>
+		/// One entry per device code of the enum above, in code order; a code that two members share
+		/// is listed once, under its first name. The label is the member name with spaces.
+		/// </summary>
+		public EnumItemsList GetList()
+		{
+			var items = new System.Collections.Generic.List<IEnumListItem>();
+			foreach (string name in System.Enum.GetNames(typeof(DeviceStates_ENUM32_List)))
+			{
+				uint code = (uint)System.Enum.Parse(typeof(DeviceStates_ENUM32_List), name);
+				if (items.Exists(i => i.Value == code)) continue;
+				items.Add(new EnumListItem(items.Count, code, new LocalizedString("DeviceModelResources", name, "", name.Replace('_', ' '), "no description available")));
+			}
+			return new EnumItemsList(items);
+		}
 	}
 
 	#endregion

@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             // The message uses bold without the underline flag, and a custom RGB colour of (0, 89,
             // 122), which sets it apart from the black help titles.
-            menuListItems[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardFinishText_OH", "282107ed-f2c0-a295-7499-9ec8bba9a6b9", "Wizard has been completely and successfully executed.", "Textparameter", new object[0]), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 100, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty));
+            menuListItems[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardFinishText_OH", "282107ed-f2c0-a295-7499-9ec8bba9a6b9", "Wizard has been completely and successfully executed.", "Textparameter", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 100, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty));
             menuListItems[1] = new MenuMenuListItem("Offline_EndOfCommisioning_HelpArea_1026020112_8997309_1");
 
             return menuListItems;

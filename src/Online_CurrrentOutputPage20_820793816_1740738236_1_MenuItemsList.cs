@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Each call builds a new array. Parameter names must match the ones the help entries
 		/// reference, or those entries lose their link.
 		/// </summary>
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			// The help area comes last so it follows all the parameters. Its name must equal the
 			// help area class name without the MenuItemsList suffix.

@@ -22,17 +22,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Returns a fresh array on every call; nothing is cached, so changes to one returned array
 		/// never reach the next caller.
 		/// </summary>
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			// Order is the display order: five images first, then for each parameter a bold title,
 			// a plain help text and a separator line, in the same order as the page lists its
 			// parameters. Inserting a parameter means adding all three entries at its position.
 			return new MenuListItem[] {
-				new ImageMenuListItem(0, (MenuListItemAttribute)64, new CoDIA.BasicDataTypes.DataObjectReferenceValue("CurrrentOutputPage20_820793816_1740738236_1_CurrentRangeOutput_Instance_1_Image"), false),
-				new ImageMenuListItem(0, (MenuListItemAttribute)64, new CoDIA.BasicDataTypes.DataObjectReferenceValue("CurrrentOutputPage20_820793816_1740738236_1_UpperRangeValueOutput_Instance_1_Image"), false),
-				new ImageMenuListItem(0, (MenuListItemAttribute)64, new CoDIA.BasicDataTypes.DataObjectReferenceValue("CurrrentOutputPage20_820793816_1740738236_1_MeasuringModeCurrentOutput_Instance_1_BiDirection_Image"), false),
-				new ImageMenuListItem(0, (MenuListItemAttribute)64, new CoDIA.BasicDataTypes.DataObjectReferenceValue("CurrrentOutputPage20_820793816_1740738236_1_MeasuringModeCurrentOutput_Instance_1_Invers_Image"), false),
-				new ImageMenuListItem(0, (MenuListItemAttribute)64, new CoDIA.BasicDataTypes.DataObjectReferenceValue("CurrrentOutputPage20_820793816_1740738236_1_MeasuringModeCurrentOutput_Instance_1_Standard_Image"), false),
+				new ImageMenuListItem(0, (MenuListItemAttribute)64, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("CurrrentOutputPage20_820793816_1740738236_1_CurrentRangeOutput_Instance_1_Image"), false),
+				new ImageMenuListItem(0, (MenuListItemAttribute)64, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("CurrrentOutputPage20_820793816_1740738236_1_UpperRangeValueOutput_Instance_1_Image"), false),
+				new ImageMenuListItem(0, (MenuListItemAttribute)64, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("CurrrentOutputPage20_820793816_1740738236_1_MeasuringModeCurrentOutput_Instance_1_BiDirection_Image"), false),
+				new ImageMenuListItem(0, (MenuListItemAttribute)64, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("CurrrentOutputPage20_820793816_1740738236_1_MeasuringModeCurrentOutput_Instance_1_Invers_Image"), false),
+				new ImageMenuListItem(0, (MenuListItemAttribute)64, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("CurrrentOutputPage20_820793816_1740738236_1_MeasuringModeCurrentOutput_Instance_1_Standard_Image"), false),
 				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignPV", "1c0c00c7-0202-110a-0cfc-110feaa2b4b9", "Assign PV", "Wizard help text", new Object[0] ), new Font(true, false, true, (double)100, Color.Black, Color.Empty), true, new string[] {"Parameters.HO_PVSelector_1"}),
 				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignPVPressure_OH", "03d689be-ca9a-6455-493f-589d6286a6a2", "Assign measured variable to the first dynamic variable (PV). This value can only be output via the HART interface.\n\nScaled variable: \nIn flow or level applications, a scaled variable can be assigned to a pressure value.", "Wizard help text", new Object[0] ), new Font(false, false, false, (double)100, Color.Black, Color.Empty), true, new string[] {"Parameters.HO_PVSelector_1"}),
 				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Assign PVWizardEmptyLine", "", "\n*    *    *", "Assign PVTest ", new Object[0] ), new Font(false, false, false, (double)100, Color.Black, Color.Empty), true, new string[] {"Parameters.HO_PVSelector_1"}),

@@ -23,8 +23,8 @@ internal class Online_DiagnoseListPage_HelpArea_150597894_1425192137_1_MenuItems
 // resource set, key, id, default text and a category; the default text is what shows when the key
 // has no translation.
 return new MenuListItem[] {
-new StringMenuListItem( 0, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DiagnoseList_OH", "6bbb915a-6ba4-6a28-3220-3d536e422ac5", "Display of the currently pending diagnostic events.", "Wizard help text"), new Font( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty) ),
-new StringMenuListItem( 0, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "1d1d1c18-f62a-11fa-8d87-99d9a9b3b699", " ", " "), new Font( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty) ) }
+new StringMenuListItem( 0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DiagnoseList_OH", "6bbb915a-6ba4-6a28-3220-3d536e422ac5", "Display of the currently pending diagnostic events.", "Wizard help text"), new Font( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty) ),
+new StringMenuListItem( 0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "1d1d1c18-f62a-11fa-8d87-99d9a9b3b699", " ", " "), new Font( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty) ) }
 ;
     }
     #endregion

@@ -22,7 +22,7 @@ internal class Online_EndOfSILLocking_202006070_1911372194_1_MenuItemsList : IED
 // black. The help area containing the image is added after it, so the image appears below the
 // text.
 return new MenuListItem[] {
-new StringMenuListItem( 0, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardFinishText_OH", "282107ed-f2c0-a295-7499-9ec8bba9a6b9", "Wizard has been completely and successfully executed.", "Textparameter"), new Font( true, false, false, 100d, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty) ),
+new StringMenuListItem( 0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardFinishText_OH", "282107ed-f2c0-a295-7499-9ec8bba9a6b9", "Wizard has been completely and successfully executed.", "Textparameter"), new Font( true, false, false, 100d, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty) ),
 new MenuMenuListItem( "Online_EndOfSILLocking_HelpArea_202006070_1911372194_1" ) }
 ;
     }

@@ -21,7 +21,7 @@ internal class Online_EndOfSILLocking_HelpArea_202006070_1911372194_1_MenuItemsL
 // The item attribute is the raw value 64 cast to MenuListItemAttribute. The image is referenced by
 // its data object name, and the final false is passed through to ImageMenuListItem unchanged.
 return new MenuListItem[] {
-new ImageMenuListItem( 0, (CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute)(64), new DataObjectReferenceValue("EndOfSILLocking_202006070_1911372194_1_Image"), false )}
+new ImageMenuListItem( 0, (global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute)(64), new DataObjectReferenceValue("EndOfSILLocking_202006070_1911372194_1_Image"), false )}
 ;
     }
     #endregion

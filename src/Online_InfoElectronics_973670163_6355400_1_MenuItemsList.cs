@@ -1,20 +1,20 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System.Drawing;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.EDDDataTypes;
-	using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDModules;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDModules.DataObjects;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
-    using CoDIA.Extension.Interfaces.DeviceModel;
-	using CoDIA.Infrastructure;
-	using CoDIA.Infrastructure.Localization;
-    using CoDIA.Services;
-    using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDModules;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDModules.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
+    using global::CoDIA.Extension.Interfaces.DeviceModel;
+	using global::CoDIA.Infrastructure;
+	using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Services;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
     /// <summary>
     /// Supplies the electronics information page as a single nested submenu, so every visible item

@@ -1,11 +1,11 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.BasicDataTypes;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.BasicDataTypes;
     using System.Drawing;
-    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     
     
     /// <summary>
