@@ -80,6 +80,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public abstract void DoCalculate(CalcInfo calcInfo);
     }
 
+    /// <summary>The action of a method data object (a button): it runs when the method is started.</summary>
+    public abstract class MethodDependency : RuleBase
+    {
+        public abstract void Execute(CalcInfo calcInfo);
+    }
+
     /// <summary>Why a rule runs again (a value, a button, a page change).</summary>
     public interface IPublishingReasons
     {
