@@ -20,12 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
     {
-        /// <summary>
-        /// Name of the parameter against which every UserLevelValidityAttribute in this file
-        /// compares its minimum level. It is static and read-only, so all menus share the same
-        /// user-level source and it cannot be reassigned after type initialisation.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Master menu for the scaled variable. Every menu in this file is declared the same way: a

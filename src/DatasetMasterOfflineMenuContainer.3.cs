@@ -10,12 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
     {
-        /// <summary>
-        /// Single key shared by every UserLevelValidityAttribute in this container, so all menus
-        /// gate on the same local user level parameter; renaming it here moves the gate for every
-        /// menu at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 
         /// <summary>
         /// Each *_Attrs method returns a fresh attribute array describing one offline menu:

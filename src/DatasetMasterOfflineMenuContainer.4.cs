@@ -8,12 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
 	{
-		/// <summary>
-		/// Shared user level parameter name passed to every UserLevelValidityAttribute in this
-		/// class. It is read when the attribute arrays are built, so its value at that moment is
-		/// the one each menu keeps. Assignment is not in this part of the class.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Record_ENPDeviceOrderCodeAPS_1919347409_1164002560_1_Attrs()
 		{

@@ -12,12 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineDeviceModelBase
     {
         #region private static fields
-        /// <summary>
-        /// Passed as the second argument of every UserLevelValidityAttribute below. Because it is
-        /// static readonly, it can only be set in its declaration or a static constructor, so it is
-        /// fixed before any of these factories run.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         #endregion
         #region TypedListMethods
         /// <summary>

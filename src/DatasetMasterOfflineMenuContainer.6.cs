@@ -25,12 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     { 
         #region OfflineMenuItemsList
         
-			/// <summary>
-			/// One parameter path shared by both offline menus' user-level rule, so the two menus
-			/// always follow the same user level. Renaming the parameter means changing only this
-			/// string.
-			/// </summary>
-			private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 			
 			#region Offline_Compare_MENU
 			

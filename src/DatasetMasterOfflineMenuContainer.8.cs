@@ -23,11 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
 	{
 		/// <summary>
-		/// Passed as the second argument to every UserLevelValidityAttribute in this part of the
-		/// class, so all labelled menus here read their user level through this one field.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
-		/// <summary>
 		/// Top-level section menus use NoConstraintsAttribute and carry no label or user-level
 		/// attribute, unlike the Offline_ menus below, which use EDDMenuConstraintAttribute.
 		/// </summary>

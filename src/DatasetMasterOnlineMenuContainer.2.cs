@@ -12,11 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
         /// <summary>
-        /// Every UserLevelValidityAttribute in this class is handed this one field as its second
-        /// argument, so changing it affects the visibility of all these menus together.
-        /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// This help area carries no label and no user-level attribute, unlike the help areas for
         /// diagnostics, passwords and current output. Any visibility rule for it has to come from
         /// elsewhere.

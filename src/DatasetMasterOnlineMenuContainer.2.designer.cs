@@ -29,9 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
-        #pragma warning disable 169 // Field is never used
-        static readonly string _String_Parameters_LocalUserLevel = "String_322364947@DatasetMasterOnlineMenuContainer";
-        #pragma warning restore 169 // Field is never used
 
         #pragma warning disable 169 // Field is never used
         static DataObjectDecoratorAttributeBase[] Online_501_Record_PRES_AdjEventAlertSVDetected_Helparea_1_Attrs()

@@ -18,11 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase {
         #region Parameters
 
-        /// <summary>
-        /// Every UserLevelValidityAttribute in this region reads this one field. Each method reads
-        /// it when it is called, so it passes whatever value the field holds at that moment.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Each of these methods is expression-bodied and builds a new array on every call. A

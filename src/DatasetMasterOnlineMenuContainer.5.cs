@@ -15,12 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
-        /// <summary>
-        /// Shared, interned path of the parameter that every UserLevelValidityAttribute in this
-        /// class checks against. Because it is interned, all entries reference one string instance,
-        /// and changing this single field retargets the visibility check of every menu at once.
-        /// </summary>
-        private static readonly System.String _String_Parameters_LocalUserLevel = System.String.Intern("Parameters.LocalUserLevel");
         
         /// <summary>
         /// Each *_Attrs method returns a freshly allocated decorator array on every call, so

@@ -25,11 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
         /// <summary>
-        /// Every UserLevelValidityAttribute in this class takes this field as its second argument,
-        /// so changing it affects the level check of every menu below at once.
-        /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Help area for the SIL lock pressure menu. Unlike most other help areas here, it sets no
         /// label and no user level, so it gets neither a localized label nor a minimum level check.
         /// </summary>

@@ -11,11 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
-        /// <summary>
-        /// This is passed with level 1 to every user-level rule in this file. Changing it moves the
-        /// burst help area, burst page, compare menu and linearization page together.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// The style is given as the string "HELPPAGE" rather than an EnumMenuStyle member. It

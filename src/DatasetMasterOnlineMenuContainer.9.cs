@@ -10,12 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
-		/// <summary>
-		/// Passed as the parameter reference of every UserLevelValidityAttribute in the NE107
-		/// region. It is static readonly with no initializer in this file, so it stays null unless
-		/// assigned in another part of this partial class or in a static constructor.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		#region Images
 

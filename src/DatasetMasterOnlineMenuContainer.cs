@@ -16,11 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
         /// <summary>
-        /// Every UserLevelValidityAttribute in this file takes this same field as its second
-        /// argument, so a change here affects the level check of every menu that carries one.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// This is the page-style root with the device image. Its help area is defined separately
         /// by OnlineRootPageWithDeviceImage_HelpArea_Attrs. It has no user-level attribute, unlike
         /// most entries below.

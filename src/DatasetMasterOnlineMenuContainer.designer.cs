@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
-		private static readonly string _String_Parameters_LocalUserLevel;
 		private static DataObjectDecoratorAttributeBase[] Online_HARTInformationLP_HelpArea_853334345_8997309_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[]

@@ -4,6 +4,7 @@ using CoDIA.DataTypes.Services;
 using CoDIA.EDDDataTypes.Services;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Services;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.EventData;

@@ -3,47 +3,47 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	using System;
 
 	using CoDIA;
-	using CoDIA.Infrastructure;
-	using CoDIA.Infrastructure.Abbreviations;
+	using global::CoDIA.Infrastructure;
+	using global::CoDIA.Infrastructure.Abbreviations;
 
-	using CoDIA.Extension.EDDDataTypes.List;
-	using CoDIA.Extension.EDDDataTypes.Complex;
+	using global::CoDIA.Extension.EDDDataTypes.List;
+	using global::CoDIA.Extension.EDDDataTypes.Complex;
 
-	using CoDIA.Extension.Frameworks.EDDDataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Navigation;
-	using CoDIA.Extension.Frameworks.DataObjects;
-	using CoDIA.Extension.Frameworks.DataObjects.DependencyResolution;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.Rules;
-	using CoDIA.Extension.Frameworks.DataObjects.Rules.Context;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.EventAggregation;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeSignatures;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Context;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DevModules;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.PostActions;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.TransactionHandling;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Navigation;
+	using global::CoDIA.Extension.Frameworks.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.DependencyResolution;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Rules.Context;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.EventAggregation;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeSignatures;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Context;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DevModules;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.PostActions;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.TransactionHandling;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 	
-	using CoDIA.Extension.DataTypes.DataTypes;
-	using CoDIA.Extension.DataTypes.RulesAndDependencies.TypeRules;
-	using CoDIA.Extension.DataTypes.RulesAndDependencies.TypeRules.Rules;
+	using global::CoDIA.Extension.DataTypes.DataTypes;
+	using global::CoDIA.Extension.DataTypes.RulesAndDependencies.TypeRules;
+	using global::CoDIA.Extension.DataTypes.RulesAndDependencies.TypeRules.Rules;
 	
-	using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataAccess;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.WriteQueue;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.ModifyTransactions;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataAccess;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.WriteQueue;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.ModifyTransactions;
 	
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ModifyTransactions;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ModifyTransactions;
 	
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.GlobalVariables;
-	using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.StandardResources.Interfaces;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.GlobalVariables;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.StandardResources.Interfaces;
 
 	
 	public partial class DatasetParameterContainer

@@ -1,42 +1,42 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes;
 
-    using CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
 
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 
-    using CoDIA.Extension.Frameworks.DataObjects.Commands;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Commands;
 
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 
-    using CoDIA.Extension.Frameworks.DataObjects.General;
+    using global::CoDIA.Extension.Frameworks.DataObjects.General;
 
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Embedded;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Embedded;
 
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-    using CoDIA.Extension.Frameworks.DataObjects.Values;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Values;
 
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Values;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Values;
 
-    using CoDIA.Extension.Frameworks.EDDDataObjects.ValueGroups;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.ValueGroups;
 
-    using CoDIA.Extension.Frameworks.Resources;
+    using global::CoDIA.Extension.Frameworks.Resources;
 
-    using CoDIA.Services;
+    using global::CoDIA.Services;
 
-    using CoDIA.Services.Enums;
+    using global::CoDIA.Services.Enums;
 
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {

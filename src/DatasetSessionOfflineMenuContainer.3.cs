@@ -3,14 +3,14 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System.ComponentModel;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 
     /// <summary>
     /// <para>
@@ -19,13 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
-        /// <summary>
-        /// Passed as the user-level source to each UserLevelValidityAttribute. It is static
-        /// readonly and no initializer is shown, so whatever value it holds is fixed once for the
-        /// type. Every menu that declares a user level reads it, and the Finish menu's menu-text
-        /// dependency names "Parameters.LocalUserLevel" directly.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         #region Offline_MeasuringUnits_955956883_1760162386_1_Attrs
 

@@ -18,11 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetSessionOfflineMenuContainer:HARTOfflineSessionBase
 	{
 		#region Member Variable Definitions
-		/// <summary>
-		/// Passed as the second argument to every UserLevelValidityAttribute below, so each page's
-		/// minimum-level check refers to this one field.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 		#endregion
 
 		#region Construction Helpers

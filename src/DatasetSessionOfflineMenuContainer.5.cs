@@ -14,11 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase 
     {		
-	/// <summary>
-	/// Every UserLevelValidityAttribute in this class takes this field as its second argument.
-	/// Renaming or retyping it affects the user-level check on every page here.
-	/// </summary>
-	static private readonly string _String_Parameters_LocalUserLevel;
 
 	/// <summary>
 	/// Each *_Attrs method returns a new array on every call. The attribute order here (constraint,

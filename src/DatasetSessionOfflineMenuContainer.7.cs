@@ -16,12 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
 	{
-		/// <summary>
-		/// Every UserLevelValidityAttribute in this file receives this field, together with the
-		/// numeric level that menu requires. It is static readonly, so it has to be assigned before
-		/// these attribute factories run.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// Diagnostics, SIL and current output menus share one layout: no constraints, min style,
@@ -106,6 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					"Parameters.PRES_ScaledVariableProcessAlert_1",
 					"Parameters.SP_Temperature1ProcessAlert_1"
 				}),
+				null,
 				new ConstantLabelAttribute("DeviceModelResources", "Configuration", "af90bfa3-96c8-97a6-a091-a4c8b7af5254", "Configuration", "NE107 Embedded Module"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
@@ -325,6 +320,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				{
 					"Parameters.LocalUserLevel"
 				}),
+				null,
 				null,
 				new ConstantLabelAttribute("DeviceModelResources", "ImportExport", "", "Import/Export", "wizard start page"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)

@@ -2,12 +2,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         public partial class DatasetSessionOfflineMenuContainer:global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineSessionBase
         {
-            /// <summary>
-            /// Both menu user-level attributes share this field. It is static readonly and set only
-            /// in this initializer, so both menus always receive the same value, and changing it
-            /// changes both.
-            /// </summary>
-            private static readonly string _String_Parameters_LocalUserLevel = null;
             
             /// <summary>
             /// Attribute set for the command-style menu, with read access, whose items come from
@@ -21,8 +15,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // string literals and are not checked that way.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                                                                                                                               new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                                                                                                                              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((@global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Command)),
-                                                                                                                              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((@global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)),
+                                                                                                                              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Command)),
+                                                                                                                              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)),
                                                                                                                               new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_Compare_MENU_MenuItemsList)),
                                                                                                                               new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdditionalFunctions", "758f7375-86b1-6f89-855c-819b96864646", "Additional functions", "Additional functions for Compare"),
                                                                                                                               new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -39,8 +33,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // This is a new array per call, like every factory in this file.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                                                                                                                               new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                                                                                                                              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((@global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.IntegerProtocol)),
-                                                                                                                              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((@global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)),
+                                                                                                                              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.IntegerProtocol)),
+                                                                                                                              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)),
                                                                                                                               new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_Additional_Function_MenuItemsList)),
                                                                                                                               new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Linearization", "836f7e6c-5d9f-8163-7149-637f76709a32", "Linearization", "Compare menu"),
                                                                                                                               new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)

@@ -12,12 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase {
 
-        /// <summary>
-        /// This is the user-level source key handed to every UserLevelValidityAttribute in this
-        /// class. All level checks therefore read the same parameter, and the numeric argument next
-        /// to it is the level the page needs.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
 
         /// <summary>
