@@ -1,0 +1,32 @@
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Infrastructure.Logging;   //for Trace
+using CoDIA.Infrastructure.Localization;   //for LocalizedString
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+	/// <summary>
+	/// Generated Class for EDD MenuItemsListProvider
+	///</summary>
+	internal class Standard_Menu_Instance_1_MenuItemsList: IEDDMenuItemsListProvider
+	{
+		#region IEDDMenuItemsListProvider Members
+
+		/// <summary>
+		/// Standard instance of the up/download dataset: the only two STD_ parameters that carry
+		/// the dataset affinity.
+		/// </summary>
+		public MenuListItem[] GetList()
+		{
+			// Parameter names are resolved as strings against the parameter container.
+			return new MenuListItem[]
+			{
+				new ParameterMenuListItem("STD_HardwareVersion_1"),
+				new ParameterMenuListItem("STD_MessageFlag_1"),
+			};
+		}
+		#endregion
+	};
+}
