@@ -145,16 +145,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     {
         public RefreshParametersAttribute(params string[] parameters) { Parameters = parameters ?? new string[0]; }
         public RefreshParametersAttribute(long period, params string[] parameters) : this(parameters) { Period = period; }
-        public RefreshParametersAttribute(long period, string first, string[] rest) : this(period, Prepend(first, rest)) { }
+        public RefreshParametersAttribute(long period, string name, string[] parameters) : this(period, parameters) { Name = name; }
         public long Period { get; }
+        public string Name { get; }
         public string[] Parameters { get; }
-        private static string[] Prepend(string first, string[] rest)
-        {
-            var all = new string[(rest?.Length ?? 0) + 1];
-            all[0] = first;
-            rest?.CopyTo(all, 1);
-            return all;
-        }
     }
 
     /// <summary>Names the wizard's page container, its rule and the parameters the rule reads.</summary>

@@ -51,9 +51,29 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     /// <summary>A data object with a value of type <typeparamref name="T"/>.</summary>
     public abstract class ValueDataObject<T> : global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.DataObjectBase
     {
+        private T _value;
+
         protected ValueDataObject(AttributesProvider attributes) : base(attributes) { }
-        public T Value { get; set; }
-        public override object ObjectValue { get => Value; set => Value = (T)value; }
+
+        /// <summary>The value; a change is reported to the loader, which re-runs the rules that read it.</summary>
+        public T Value
+        {
+            get => _value;
+            set
+            {
+                if (EqualityComparer<T>.Default.Equals(_value, value)) return;
+                _value = value;
+                OnValueChanged();
+            }
+        }
+
+        public override Type ValueType => typeof(T);
+
+        public override object ObjectValue
+        {
+            get => _value;
+            set => Value = (T)ConvertValue(value, typeof(T));
+        }
     }
 }
 
@@ -80,7 +100,34 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
         public string Tag => Name;
         public DataObjectBase Parent { get; set; }
 
+        /// <summary>The value as an object (null for menus, images, methods and containers).</summary>
         public virtual object ObjectValue { get => null; set { } }
+
+        /// <summary>The type of the value (null when there is none).</summary>
+        public virtual Type ValueType => null;
+
+        /// <summary>Raised when the value changes.</summary>
+        public event Action<DataObjectBase> ValueChanged;
+
+        protected void OnValueChanged() => ValueChanged?.Invoke(this);
+
+        /// <summary>Converts a value (a number, a string, a typed value) to <paramref name="type"/>.</summary>
+        public static object ConvertValue(object value, Type type)
+        {
+            if (value == null || type.IsInstanceOfType(value)) return value;
+            if (type == typeof(byte[])) return value as byte[];
+            if (type == typeof(string)) return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+            if (type == typeof(bool) && value is string b) return bool.Parse(b);
+            if (value is string text && type != typeof(float))
+            {
+                text = text.Trim();
+                if (text.StartsWith("0x", StringComparison.OrdinalIgnoreCase))
+                    return Convert.ChangeType(ulong.Parse(text.Substring(2), System.Globalization.NumberStyles.HexNumber), type, System.Globalization.CultureInfo.InvariantCulture);
+                if (text.Contains('.') || text.Contains('e') || text.Contains('E'))
+                    return Convert.ChangeType(double.Parse(text, System.Globalization.CultureInfo.InvariantCulture), type, System.Globalization.CultureInfo.InvariantCulture);
+            }
+            return Convert.ChangeType(value, type, System.Globalization.CultureInfo.InvariantCulture);
+        }
 
         public bool IsDeviceParameter => Attributes.OfType<global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute>().Any();
         public bool IsDeviceReadable { get; set; } = true;
@@ -89,6 +136,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
         public bool IsPrintable { get; set; } = true;
         public bool WriteError { get; set; }
         public LocalizedString Label { get; set; }
+        public LocalizedString Help { get; set; }
+        public LocalizedString Unit { get; set; }
+        public string DisplayFormat { get; set; }
+        public string EditFormat { get; set; }
 
         /// <summary>The device address the parameter is written to.</summary>
         public DeviceParameterAddress DeviceParameterWriteAddress { get; } = new DeviceParameterAddress();
@@ -180,9 +231,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     public class EDDFloatDataObject : ValueDataObject<float>
     {
         public EDDFloatDataObject(AttributesProvider attributes) : base(attributes) { }
-        public LocalizedString Unit { get; set; }
-        public string DisplayFormat { get; set; }
-        public string EditFormat { get; set; }
     }
 
     /// <summary>An enumerated parameter: its value is one device code of its enumeration list.</summary>

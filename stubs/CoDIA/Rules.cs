@@ -178,20 +178,35 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
                 if (IsPageValid(p)) { JumpTo(p); return; }
         }
 
+        private readonly Queue<Action> _notifications = new Queue<Action>();
+
+        /// <summary>
+        /// Writes the value now; the outcome (<see cref="OnParameterWritten"/>, then a run with the
+        /// button's Success or Error) is delivered once the current run has returned, as a device
+        /// answers after the click has been handled.
+        /// </summary>
         public void WriteParameter(DataObjectBase parameter, DataValue value, EButtonType button)
         {
             bool ok = ParameterWriter != null ? ParameterWriter(parameter, value.Raw) : TrySet(parameter, value.Raw);
-            OnParameterWritten(parameter, button, ok);
+            _notifications.Enqueue(() => OnParameterWritten(parameter, button, ok));
         }
 
+        /// <summary>Reads the parameter again (from the device when online).</summary>
         public void ReadParameter(DataObjectBase parameter, EButtonType button)
         {
-            bool ok = ParameterReader == null || ParameterReader(parameter);
-            DoCalculate(this, null, new ButtonControl(button, false, ok, !ok));
+            ParameterReader?.Invoke(parameter);
+        }
+
+        /// <summary>Delivers the outcomes of the writes started so far (and of those they start).</summary>
+        public void DeliverNotifications()
+        {
+            for (int guard = 0; _notifications.Count > 0 && guard < 1000; guard++)
+                _notifications.Dequeue()();
         }
 
         protected virtual void OnParameterWritten(IDataObjectBase parameter, EButtonType buttonType, bool success)
         {
+            calcInfo = new CalcInfo { IsOnline = calcInfo.IsOnline, DeviceWriter = calcInfo.DeviceWriter };
             DoCalculate(this, null, new ButtonControl(buttonType, false, success, !success));
         }
 
