@@ -1,0 +1,89 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Logging;
+
+using CU8 = CoDIA.Extension.Frameworks.DataObjects.U8DataObject;
+using CU16 = CoDIA.Extension.Frameworks.DataObjects.U16DataObject;
+using CE16 = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+  /// <summary>
+  /// Sets unit and display/edit format of PRES_CT_Y_Point_1 from the scaled variable unit
+  /// (argument 1) and the scaled variable decimal places (argument 0). The locking bits of
+  /// argument 2 make it read-only.
+  /// </summary>
+  public class PRES_CT_Y_Point_1_GlobalDep : AttributeDependency
+    {
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+        EDDFloatDataObject me = this.DataObject as EDDFloatDataObject;
+        CE16 arg0 = _arguments[0] as CE16; // SU_DecimalPlacesScaledVariable_1
+        CE16 arg1 = _arguments[1] as CE16; // SU_ScaledVariableUnit_1
+        EDDBitEnumerated16DataObject arg2 = _arguments[2] as EDDBitEnumerated16DataObject; // STD_LockingState_1
+
+        // CHECK_REDUCED
+        Log.Debug(this, "Unit Dependency: PRES_CT_Y_Point_1 from SU_ScaledVariableUnit_1");
+        calcInfo.CheckArgument(arg1);
+        EnumListItem unitItem = new ScaledVariableUnitList_ENUM16().GetList().Find(arg1.Value) as EnumListItem;
+        if (unitItem != null)
+        {
+            me.Unit = unitItem.Description ?? unitItem.Label;
+        }
+        else
+        {
+            Log.Error(this, "Code " + arg1.Value + " is not in ScaledVariableUnitList_ENUM16! DataObject: " + arg1.Tag);
+        }
+        calcInfo.CheckAttribute(me, "Unit");
+        calcInfo.CheckAttribute(me, "Default");
+
+        // CHECK_DISPLAY_FORMAT
+        Log.Debug(this, "DisplayFormat Dependency: PRES_CT_Y_Point_1 from SU_DecimalPlacesScaledVariable_1");
+        calcInfo.CheckArgument(arg0);
+        switch (arg0.Value)
+        {
+        case 33132:
+            me.DisplayFormat = "6.0f";
+            me.EditFormat = "6.0f";
+            break;
+        case 33133:
+            me.DisplayFormat = "6.1f";
+            me.EditFormat = "6.1f";
+            break;
+        case 33134:
+            me.DisplayFormat = "6.2f";
+            me.EditFormat = "6.2f";
+            break;
+        case 33135:
+            me.DisplayFormat = "6.3f";
+            me.EditFormat = "6.3f";
+            break;
+        case 33136:
+            me.DisplayFormat = "6.4f";
+            me.EditFormat = "6.4f";
+            break;
+        }
+
+        // CHECK_FINISH
+        calcInfo.CheckAttribute(me, "DisplayFormat");
+        calcInfo.CheckAttribute(me, "EditFormat");
+
+        // CHECK_WRITEPROTECTED
+        Log.Debug(this, "Parameter: PRES_CT_Y_Point_1 start WriteProtection Dependency");
+        calcInfo.CheckArgument(arg2);
+        // Any of the locking bits 256, 512, 1024 and 4096 makes it read-only.
+        if (((arg2.Value & 256) != 256) && ((arg2.Value & 1024) != 1024) && ((arg2.Value & 512) != 512) && ((arg2.Value & 4096) != 4096))
+        {
+            me.IsDeviceWritable = true;
+        }
+        else
+        {
+            me.IsDeviceWritable = false;
+        }
+        calcInfo.CheckAttribute(me, "Handling");
+    }
+    }
+}
