@@ -1,0 +1,33 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+
+using CU8 = CoDIA.Extension.Frameworks.DataObjects.U8DataObject;
+using CU16 = CoDIA.Extension.Frameworks.DataObjects.U16DataObject;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+  /// <summary>
+  /// The dependency names no argument, so it acts on SPV_TransactionID_1 alone: like the read-only
+  /// check of HO_TvAssign_1_GlobalDep, a device parameter is not writable while it is not online. A
+  /// tool-side parameter (no HART command) is never online, so the check leaves it as it is.
+  /// </summary>
+  public class SPV_TransactionID_1_GlobalDep : AttributeDependency
+    {
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+        EDDU8DataObject me = this.DataObject as EDDU8DataObject;
+
+        // CHECK_READONLY
+        Log.Debug(this, "Parameter: SPV_TransactionID_1 start ReadOnly Dependency");
+        // Only sets false, never true, so a parameter that its attributes make read-only stays
+        // read-only when it is online.
+        if (me.IsDeviceParameter && !calcInfo.IsParameterOnline(me))
+        {
+            me.IsDeviceWritable = false;
+        }
+        calcInfo.CheckAttribute(me, "Handling");
+    }
+    }
+}
