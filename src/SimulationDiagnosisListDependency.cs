@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+  /// <summary>
+  /// Supplies the dynamic list of diagnostic events offered for simulation: the entries of
+  /// DiagCodeSimulation_ENUM32 ("Off" first), numbered in list order. The selection is not
+  /// writable while the parameter is not online.
+  /// </summary>
+  public class SimulationDiagnosisListDependency : AttributeDependency
+    {
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+        EDDEnumerated32DataObject me = this.DataObject as EDDEnumerated32DataObject;
+
+        // CHECK_ENUMERATION
+        Log.Debug(this, "Enumeration Dependency: SimulationDiagnosisList");
+        // The provider gives "Off" and the first event both position 0; each entry gets its own
+        // position here, the codes stay as they are.
+        List<IEnumListItem> events = new List<IEnumListItem>();
+        foreach (IEnumListItem item in new DiagCodeSimulation_ENUM32().GetList().Items)
+        {
+            events.Add(new EnumListItem(events.Count, item.Value, item.Label));
+        }
+        me.EnumList = new EnumItemsList(events);
+        calcInfo.CheckAttribute(me, "EnumList");
+
+        // CHECK_READONLY
+        if (!calcInfo.IsParameterOnline(me))
+        {
+            me.IsDeviceWritable = false;
+            calcInfo.CheckAttribute(me, "Handling");
+        }
+    }
+    }
+}
