@@ -1,0 +1,38 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+  /// <summary>
+  /// Selects the password action Define password (3383) in argument 0, before the button opens the
+  /// page where the new password is entered.
+  /// </summary>
+  public class Button_DefinePassword_Method : MethodDependency
+    {
+    public override void Execute(CalcInfo calcInfo)
+    {
+        EDDMethodDataObject me = this.DataObject as EDDMethodDataObject;
+        EDDEnumerated16DataObject arg0 = _arguments[0] as EDDEnumerated16DataObject; // STD_PasswordActionChooser_1, in Elemnt: Enumerated (16 Bit)
+
+        Log.Debug(this, "Method: " + (me != null ? me.Tag : "Button_DefinePassword_Method") + " selects the password action Define password");
+        calcInfo.CheckArgument(arg0);
+        if (!calcInfo.available)
+        {
+            Log.Error(this, "Password action chooser is not available, the password action Define password is not selected.");
+            return;
+        }
+        ushort action = (ushort)PasswordAction_ENUM16.PasswordAction_ENUM16_List.PasswordAction_DefinePW;
+        if (calcInfo.IsParameterOnline(arg0))
+        {
+            calcInfo.WriteValueToDevice(arg0, new U16Value(action));
+        }
+        else
+        {
+            arg0.Value = action;
+        }
+    }
+    }
+}
