@@ -1,0 +1,95 @@
+using System;
+
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.Ranges;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Entering setpoint 1 starts that step of the SIL proof test: the step helper is set to
+    /// "Setpoint 1", and SILProof_PressureAfterDamping1_1 and SILProof_TerminalCurrent1_1
+    /// take the present pressure and terminal current. Once current deviation 1 is decided, a new
+    /// setpoint no longer restarts the step.
+    /// </summary>
+    public class SILProof_SetPoint1_1_FarValueDep : FarValueDependency
+    {
+        // The setpoint at the last run; null until the first run.
+        private float? _lastSetPoint;
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject setPoint = DataObject as EDDFloatDataObject;
+            EDDFloatDataObject pressure1 = _arguments[0] as EDDFloatDataObject;
+            EDDEnumerated16DataObject currentDeviation1 = _arguments[1] as EDDEnumerated16DataObject;
+            EDDFloatDataObject pressure = _arguments[2] as EDDFloatDataObject;
+            EDDEnumerated16DataObject pressureUnit = _arguments[3] as EDDEnumerated16DataObject;
+            EDDFloatDataObject terminalCurrent1 = _arguments[4] as EDDFloatDataObject;
+            EDDFloatDataObject terminalCurrent = _arguments[5] as EDDFloatDataObject;
+            EDDEnumerated16DataObject proofStep = _arguments[6] as EDDEnumerated16DataObject;
+
+            calcInfo.CheckArgument(pressure1);
+            calcInfo.CheckArgument(currentDeviation1);
+            calcInfo.CheckArgument(pressure);
+            calcInfo.CheckArgument(pressureUnit);
+            calcInfo.CheckArgument(terminalCurrent1);
+            calcInfo.CheckArgument(terminalCurrent);
+            calcInfo.CheckArgument(proofStep);
+            if (!calcInfo.available || setPoint == null)
+            {
+                return;
+            }
+
+            // Only a new setpoint starts the step; the first run, and a run caused by one of the
+            // read values or by the step helper, start nothing.
+            bool changed = _lastSetPoint.HasValue && setPoint.Value != _lastSetPoint.Value;
+            _lastSetPoint = setPoint.Value;
+            if (!changed || currentDeviation1.Value != (ushort)PleaseSelectPassedFailed_ENUM16.PleaseSelectPassedFailed_ENUM16_List.PleaseSelectPassedFailed_PleaseSelect)
+            {
+                return;
+            }
+
+            WriteValue(calcInfo, proofStep, (ushort)SILProofTestStepHelper_ENUM16.SILProofTestStepHelper_ENUM16_List.SILProofTestStepHelper_LowerRangeChecked);
+            WriteValue(calcInfo, pressure1, pressure.Value);
+            WriteValue(calcInfo, terminalCurrent1, terminalCurrent.Value);
+        }
+
+        // Writes only a value that differs, so that an unchanged value triggers nothing.
+        private static void WriteValue(CalcInfo calcInfo, EDDFloatDataObject target, float value)
+        {
+            if (target.Value == value)
+            {
+                return;
+            }
+            if (calcInfo.IsParameterOnline(target))
+            {
+                calcInfo.WriteValueToDevice(target, new FloatValue(value));
+            }
+            else
+            {
+                target.Value = value;
+            }
+        }
+
+        // Writes only a value that differs, so that an unchanged value triggers nothing.
+        private static void WriteValue(CalcInfo calcInfo, U16DataObject target, ushort value)
+        {
+            if (target.Value == value)
+            {
+                return;
+            }
+            if (calcInfo.IsParameterOnline(target))
+            {
+                calcInfo.WriteValueToDevice(target, new U16Value(value));
+            }
+            else
+            {
+                target.Value = value;
+            }
+        }
+    }
+}
