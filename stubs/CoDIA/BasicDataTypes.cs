@@ -63,10 +63,14 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Validators
 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
-    /// <summary>User levels by role name: 1 operator, 2 maintenance, 3 service/technician, 4 calibration, 5 factory.</summary>
+    /// <summary>
+    /// User levels by role name, on the numbers 1 (the basic level every user has), 2 (maintenance),
+    /// 3 (expert), 4 (calibration) and 5 (factory); the model gives the same menus level 1 in one
+    /// container and Technician or Service in its twin, so those name the basic level.
+    /// </summary>
     public enum UserLevelDefinition { Operator = 1, Maintenance = 2 }
-    public enum UserLevel { Maintenance = 2, Technician = 3 }
-    public enum CustomerState { Maintenance = 2, Service = 3, Calibration = 4, Factory = 5 }
+    public enum UserLevel { Technician = 1, Maintenance = 2 }
+    public enum CustomerState { Service = 1, Maintenance = 2, Calibration = 4, Factory = 5 }
 }
 
 namespace CoDIA.Infrastructure.Logging

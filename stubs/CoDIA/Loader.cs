@@ -331,8 +331,10 @@ namespace CoDIA.Hosting
             rule.Bind(owner, args);
             var entry = new RuleEntry { Rule = rule, Owner = owner, Kind = kind };
             if (kind != "method") _rules.Add(entry);
+            // A far-value dependency carries its own value to others, so its owner's changes count too.
+            var watched = rule is FarValueDependency ? args.Append(owner) : args;
             if (watch)
-                foreach (var arg in args.Where(x => x != null).Distinct())
+                foreach (var arg in watched.Where(x => x != null).Distinct())
                 {
                     if (!_dependents.TryGetValue(arg, out var list)) _dependents[arg] = list = new List<RuleEntry>();
                     list.Add(entry);
@@ -651,8 +653,12 @@ namespace CoDIA.Hosting
 
         internal void Press(SequenceRule rule, EButtonType button)
         {
-            Run(_rules.First(r => r.Rule == rule), new ButtonControl(button, true, false, false));
+            var entry = _rules.First(r => r.Rule == rule);
+            int page = rule.CurrentPage;
+            Run(entry, new ButtonControl(button, true, false, false));
             Pump();
+            // A new page is a reason of its own: the rule sets the buttons of the page it is on now.
+            if (rule.CurrentPage != page) Run(entry, null);
         }
 
         /// <summary>Runs a method data object: its method class, then the refresh of its parameters.</summary>
