@@ -265,7 +265,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     public class ParameterMenuListItem : MenuListItem
     {
         public ParameterMenuListItem(string parameter) { Parameter = parameter; }
-        public ParameterMenuListItem(int attributes, MenuListItemAttribute itemAttributes, string parameter) : this(parameter) { Attributes = attributes | (long)itemAttributes; }
+        public ParameterMenuListItem(int attributes, MenuListItemAttribute itemAttributes, string parameter) : this(parameter) { Attributes = (uint)attributes | (long)itemAttributes; }
         public ParameterMenuListItem(StringOption option, MenuListItemAttribute itemAttributes, string parameter) : this(parameter) { Attributes = (long)itemAttributes; }
         public ParameterMenuListItem(ColumnMode column, MenuListItemAttribute itemAttributes, string parameter) : this(parameter) { Attributes = (long)itemAttributes; Column = column; }
         public ParameterMenuListItem(LocalizedString label, string parameter) : this(parameter) { Label = label; }
@@ -314,7 +314,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     public class ImageMenuListItem : MenuListItem
     {
         public ImageMenuListItem(string image) { Image = new DataObjectReferenceValue(image); }
-        public ImageMenuListItem(int attributes, MenuListItemAttribute itemAttributes, DataObjectReferenceValue image, bool flag = false) { Attributes = attributes | (long)itemAttributes; Image = image; }
+        public ImageMenuListItem(int attributes, MenuListItemAttribute itemAttributes, DataObjectReferenceValue image, bool flag = false) { Attributes = (uint)attributes | (long)itemAttributes; Image = image; }
         public ImageMenuListItem(MenuListItemAttribute attributes, MenuListItemAttribute itemAttributes, DataObjectReferenceValue image, bool flag = false) { Attributes = (long)attributes | (long)itemAttributes; Image = image; }
         public ImageMenuListItem(MenuListItemAttribute itemAttributes, DataObjectReferenceValue image, bool flag = false) { Attributes = (long)itemAttributes; Image = image; }
         public ImageMenuListItem(ImageMenuListItemAttribute attributes, MenuListItemAttribute itemAttributes, DataObjectReferenceValue image, bool flag = false) { Attributes = (long)itemAttributes; Image = image; }
