@@ -79,7 +79,6 @@ namespace CoDIA.Infrastructure.Logging
     public static class Log
     {
         public static bool DebugEnabled { get; set; }
-        public static System.Collections.Generic.List<string> Errors { get; } = new System.Collections.Generic.List<string>();
 
         public static void Debug(object sender, string message)
         {
@@ -88,7 +87,6 @@ namespace CoDIA.Infrastructure.Logging
 
         public static void Error(object sender, string message)
         {
-            Errors.Add($"{sender?.GetType().Name}: {message}");
             Console.Error.WriteLine($"[error] {sender?.GetType().Name}: {message}");
         }
     }
