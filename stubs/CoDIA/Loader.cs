@@ -38,7 +38,6 @@ namespace CoDIA.Hosting
         public bool Has(string key) => _values.ContainsKey(key);
         public object Read(string key) => _values.TryGetValue(key, out var v) ? v : null;
         public void Write(string key, object value) => _values[key] = value;
-        public int Count => _values.Count;
     }
 
     /// <summary>What the framework keeps of one data object besides the object itself.</summary>
