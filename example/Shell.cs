@@ -3,7 +3,7 @@ using System.Globalization;
 using System.Linq;
 using System.Text;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -168,14 +168,10 @@ namespace DeviceModel.Example
             switch (d)
             {
                 case EDDFloatDataObject f: return Format(f.Value, f.DisplayFormat);
-                case EDDEnumerated8DataObject _:
-                case EDDEnumerated16DataObject _:
-                case EDDEnumerated32DataObject _:
+                case IEnumeratedDataObject _:
                     var item = EDDEnumValidationRule.EnumerationOf(d)?.Find(Convert.ToUInt32(v));
                     return item == null ? $"{v}" : $"{v} ({Text(item.Label)})";
-                case EDDBitEnumerated8DataObject _:
-                case EDDBitEnumerated16DataObject _:
-                case EDDBitEnumerated32DataObject _:
+                case IBitEnumeratedDataObject _:
                     uint bits = Convert.ToUInt32(v);
                     var names = EDDBitEnumValidationRule.BitEnumerationOf(d)?.Items.Where(i => (bits & i.Mask) != 0).Select(i => Text(i.Label));
                     return $"0x{bits:X}" + (names != null && names.Any() ? $" ({string.Join(", ", names)})" : "");
@@ -204,10 +200,8 @@ namespace DeviceModel.Example
 
         private static string Range(DataObjectBase d)
         {
-            var dynamicRange = d.Attributes.OfType<DynamicRangeAttribute>().LastOrDefault();
-            if (dynamicRange != null) return $"{dynamicRange.Min.ToString(CultureInfo.InvariantCulture)} .. {dynamicRange.Max.ToString(CultureInfo.InvariantCulture)}";
-            var range = d.Attributes.OfType<ConstantRangeAttribute>().LastOrDefault();
-            if (range != null) return $"{Convert.ToString(range.Min, CultureInfo.InvariantCulture)} .. {Convert.ToString(range.Max, CultureInfo.InvariantCulture)}";
+            var range = ConstraintRule.RangeOf(d);
+            if (range != null) return $"{Convert.ToString(range.Value.Min, CultureInfo.InvariantCulture)} .. {Convert.ToString(range.Value.Max, CultureInfo.InvariantCulture)}";
             var list = EDDEnumValidationRule.EnumerationOf(d);
             if (list != null) return string.Join(", ", list.Items.Select(i => $"{i.Value}={Text(i.Label)}"));
             return null;

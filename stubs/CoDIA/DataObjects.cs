@@ -211,6 +211,18 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     using CoDIA.Extension.Frameworks.DataObjects;
     using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
 
+    /// <summary>An enumerated data object: its value is one device code of <see cref="EnumList"/>.</summary>
+    public interface IEnumeratedDataObject
+    {
+        EnumItemsList EnumList { get; set; }
+    }
+
+    /// <summary>A bit-enumerated data object: its value is an OR of the masks of <see cref="BitEnumList"/>.</summary>
+    public interface IBitEnumeratedDataObject
+    {
+        BitEnumItemsList BitEnumList { get; set; }
+    }
+
     /// <summary>Gives the items of a menu.</summary>
     public interface IEDDMenuItemsListProvider
     {
@@ -234,21 +246,21 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     }
 
     /// <summary>An enumerated parameter: its value is one device code of its enumeration list.</summary>
-    public class EDDEnumerated8DataObject : U8DataObject
+    public class EDDEnumerated8DataObject : U8DataObject, IEnumeratedDataObject
     {
         public EDDEnumerated8DataObject(AttributesProvider attributes) : base(attributes) { }
         public EnumItemsList EnumList { get; set; }
         public EnumListItem GetCurrentItem() => EnumList?.Find(Value) as EnumListItem;
     }
 
-    public class EDDEnumerated16DataObject : U16DataObject
+    public class EDDEnumerated16DataObject : U16DataObject, IEnumeratedDataObject
     {
         public EDDEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { }
         public EnumItemsList EnumList { get; set; }
         public EnumListItem GetCurrentItem() => EnumList?.Find(Value) as EnumListItem;
     }
 
-    public class EDDEnumerated32DataObject : U32DataObject
+    public class EDDEnumerated32DataObject : U32DataObject, IEnumeratedDataObject
     {
         public EDDEnumerated32DataObject(AttributesProvider attributes) : base(attributes) { }
         public EnumItemsList EnumList { get; set; }
@@ -256,19 +268,19 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     }
 
     /// <summary>A bit-enumerated parameter: its value is an OR of the masks of its list.</summary>
-    public class EDDBitEnumerated8DataObject : U8DataObject
+    public class EDDBitEnumerated8DataObject : U8DataObject, IBitEnumeratedDataObject
     {
         public EDDBitEnumerated8DataObject(AttributesProvider attributes) : base(attributes) { }
         public BitEnumItemsList BitEnumList { get; set; }
     }
 
-    public class EDDBitEnumerated16DataObject : U16DataObject
+    public class EDDBitEnumerated16DataObject : U16DataObject, IBitEnumeratedDataObject
     {
         public EDDBitEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { }
         public BitEnumItemsList BitEnumList { get; set; }
     }
 
-    public class EDDBitEnumerated32DataObject : U32DataObject
+    public class EDDBitEnumerated32DataObject : U32DataObject, IBitEnumeratedDataObject
     {
         public EDDBitEnumerated32DataObject(AttributesProvider attributes) : base(attributes) { }
         public BitEnumItemsList BitEnumList { get; set; }

@@ -219,11 +219,11 @@ namespace CoDIA.Hosting
                     case FormatAttribute f: d.DisplayFormat = f.Format; d.EditFormat = f.Format; break;
                     case ConstantEDDEnumeratedListAttribute _:
                     case DynamicEDDEnumeratedListAttribute _:
-                        SetEnumList(d, Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule.EnumerationOf(d));
+                        if (d is IEnumeratedDataObject enumerated) enumerated.EnumList = Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule.EnumerationOf(d);
                         break;
                     case ConstantEDDBitEnumeratedListAttribute _:
                     case DynamicEDDBitEnumeratedListAttribute _:
-                        SetBitEnumList(d, Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDBitEnumValidationRule.BitEnumerationOf(d));
+                        if (d is IBitEnumeratedDataObject bitEnumerated) bitEnumerated.BitEnumList = Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDBitEnumValidationRule.BitEnumerationOf(d);
                         break;
                     case DeviceReadableWritableAttribute rw:
                         d.IsDeviceReadable = rw.Readable;
@@ -252,26 +252,6 @@ namespace CoDIA.Hosting
                     case JumpToMenuAttribute j: info.JumpToMenu = j.Menu; break;
                     case OpenModuleAttribute o: info.OpenModule = o.Module; break;
                 }
-            }
-        }
-
-        private static void SetEnumList(DataObjectBase d, Extension.EDDDataTypes.List.EnumItemsList list)
-        {
-            switch (d)
-            {
-                case EDDEnumerated8DataObject e: e.EnumList = list; break;
-                case EDDEnumerated16DataObject e: e.EnumList = list; break;
-                case EDDEnumerated32DataObject e: e.EnumList = list; break;
-            }
-        }
-
-        private static void SetBitEnumList(DataObjectBase d, Extension.EDDDataTypes.List.BitEnumItemsList list)
-        {
-            switch (d)
-            {
-                case EDDBitEnumerated8DataObject e: e.BitEnumList = list; break;
-                case EDDBitEnumerated16DataObject e: e.BitEnumList = list; break;
-                case EDDBitEnumerated32DataObject e: e.BitEnumList = list; break;
             }
         }
 

@@ -231,6 +231,16 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Constraints
 
         protected static T Find<T>(DataObjectBase target) where T : class => target.Attributes.OfType<T>().LastOrDefault();
 
+        /// <summary>The range a rule set (dynamic), else the constant one, else null.</summary>
+        public static (object Min, object Max)? RangeOf(DataObjectBase target)
+        {
+            var dynamicRange = Find<DynamicRangeAttribute>(target);
+            if (dynamicRange != null) return (dynamicRange.Min, dynamicRange.Max);
+            var constantRange = Find<ConstantRangeAttribute>(target);
+            if (constantRange != null) return (constantRange.Min, constantRange.Max);
+            return null;
+        }
+
         protected static string Show(object value) => Convert.ToString(value, CultureInfo.InvariantCulture);
     }
 
@@ -263,10 +273,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Rules
             double v = Convert.ToDouble(value, CultureInfo.InvariantCulture);
             if (double.IsNaN(v) || double.IsInfinity(v)) return $"{Show(value)} is not a number";
             double min = double.MinValue, max = double.MaxValue;
-            var dynamicRange = Find<DynamicRangeAttribute>(target);
-            var constantRange = Find<ConstantRangeAttribute>(target);
-            if (dynamicRange != null) { min = dynamicRange.Min; max = dynamicRange.Max; }
-            else if (constantRange != null) { min = Convert.ToDouble(constantRange.Min); max = Convert.ToDouble(constantRange.Max); }
+            var range = RangeOf(target);
+            if (range != null) { min = Convert.ToDouble(range.Value.Min); max = Convert.ToDouble(range.Value.Max); }
             if (v < min - tolerance || v > max + tolerance)
                 return $"{Show(value)} is outside the range {Show((float)min)} to {Show((float)max)}";
             return null;
@@ -318,7 +326,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies
         /// <summary>The list a rule set last, else the one of the attributes.</summary>
         public static EnumItemsList EnumerationOf(DataObjectBase target)
         {
-            EnumItemsList current = (target as EDDEnumerated8DataObject)?.EnumList ?? (target as EDDEnumerated16DataObject)?.EnumList ?? (target as EDDEnumerated32DataObject)?.EnumList;
+            EnumItemsList current = (target as IEnumeratedDataObject)?.EnumList;
             if (current != null) return current;
             var dynamicList = Find<DynamicEDDEnumeratedListAttribute>(target);
             if (dynamicList != null) return dynamicList.List;
@@ -344,7 +352,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies
 
         public static BitEnumItemsList BitEnumerationOf(DataObjectBase target)
         {
-            BitEnumItemsList current = (target as EDDBitEnumerated8DataObject)?.BitEnumList ?? (target as EDDBitEnumerated16DataObject)?.BitEnumList ?? (target as EDDBitEnumerated32DataObject)?.BitEnumList;
+            BitEnumItemsList current = (target as IBitEnumeratedDataObject)?.BitEnumList;
             if (current != null) return current;
             var dynamicList = Find<DynamicEDDBitEnumeratedListAttribute>(target);
             if (dynamicList != null)
