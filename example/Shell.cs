@@ -244,9 +244,12 @@ namespace DeviceModel.Example
             if (failed != null) return failed;
             var info = Model.InfoOf(d);
             var text = new StringBuilder($"ran {Text(d.Label) ?? d.Name}");
-            if (info.JumpToMenu != null) text.Append($"; the host would open menu {info.JumpToMenu}");
             if (info.OpenModule != null) text.Append($"; the host would open module {info.OpenModule} (not built here)");
-            return text.ToString();
+            if (info.JumpToMenu == null) return text.ToString();
+            // A jump given as a path of menus ("rootMenu;A;B") opens its last menu.
+            string menu = info.JumpToMenu.Split(';').Last();
+            text.AppendLine($"; the host opens menu {menu}");
+            return text.Append(Model.InfoOf(Menu(menu)).Wizard != null ? StartWizard(menu) : ShowMenu(Menu(menu))).ToString();
         }
 
         private class UnknownNameException : Exception

@@ -640,12 +640,15 @@ namespace CoDIA.Hosting
             if (rule.CurrentPage != page) Run(entry, null);
         }
 
-        /// <summary>Runs a method data object: its method class, then the refresh of its parameters.</summary>
+        /// <summary>
+        /// Runs a method data object: its method class, if it has one (a button that only opens a
+        /// menu or a module has none), then the refresh of its parameters.
+        /// </summary>
         public string RunMethod(DataObjectBase d)
         {
             var info = InfoOf(d);
-            if (info?.Method == null) return $"{PathOf(d)} is not a method";
-            try { info.Method.Execute(NewCalcInfo()); }
+            if (info?.Method == null && info?.JumpToMenu == null && info?.OpenModule == null) return $"{PathOf(d)} is not a method";
+            try { info.Method?.Execute(NewCalcInfo()); }
             catch (Exception ex) { RuleErrors.Add($"{info.Method.GetType().Name} of {PathOf(d)}: {ex.GetType().Name}: {ex.Message}"); return ex.Message; }
             Pump();
             RefreshAfter(d);

@@ -129,6 +129,14 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
+        public void AButtonWithoutAMethodClassOpensItsMenuOrWizardOrNamesItsModule()
+        {
+            var shell = new Shell("online", 2);
+            Assert.Contains("wizard Commissioning, page 1 of 16", shell.Execute("run Online_Commissioning20_Button"));
+            Assert.Contains("module HistoROMDiagnostic_Dialog", shell.Execute("run Local_DiagnosticList_1"));
+        }
+
+        [Fact]
         public void TheUploadMenuShowsTheDatasetChoiceAndTheCountOfItsParameters()
         {
             var shell = new Shell("updownload");
