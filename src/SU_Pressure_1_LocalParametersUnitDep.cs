@@ -29,8 +29,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 ConvertValue(calcInfo, unitsConvFactors, _arguments[3] as EDDFloatDataObject, oldUnit, newUnit); // SILProof_SetPoint1_1
                 ConvertValue(calcInfo, unitsConvFactors, _arguments[4] as EDDFloatDataObject, oldUnit, newUnit); // SILProof_PressureAfterDamping1_1
                 ConvertValue(calcInfo, unitsConvFactors, _arguments[5] as EDDFloatDataObject, oldUnit, newUnit); // SILProof_SetPoint2_1
-                ConvertValue(calcInfo, unitsConvFactors, _arguments[6] as EDDFloatDataObject, oldUnit, newUnit); // Local_OfflineSensorRangeMax_1
-                ConvertValue(calcInfo, unitsConvFactors, _arguments[7] as EDDFloatDataObject, oldUnit, newUnit); // Local_OfflineSensorRangeMin_1
+                // Local_OfflineSensorRangeMax_1 and Local_OfflineSensorRangeMin_1 (arguments 6 and 7):
+                // Local_OfflineSensorRangeSelection_1_FarValueDep writes them anew in the new unit.
                 ConvertValue(calcInfo, unitsConvFactors, _arguments[8] as EDDFloatDataObject, oldUnit, newUnit); // SILProof_PressureAfterDamping2_1
             }
 

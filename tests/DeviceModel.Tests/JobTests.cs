@@ -87,6 +87,15 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
+        public void AnOfflineSensorRangeChosenInMbarGivesItsRangeInBarOnce()
+        {
+            var offline = new Shell("offline", 2);
+            offline.Execute("set Local_OfflineSensorRangeSelection_1 3910");
+            Assert.Contains("value: 10.00", offline.Execute("get SP_Pressure1UpperRangeLimit_1"));
+            Assert.Contains("value: 0.50", offline.Execute("get PRES_PressureUpperRangeValue_1"));
+        }
+
+        [Fact]
         public void AWriteGoesToTheDeviceByItsHartNumberAndADeviceChangeIsReadBack()
         {
             var shell = new Shell("online", 2);
