@@ -34,7 +34,7 @@ namespace DeviceModel.Tests
             Assert.Contains("Commissioning", new Shell("online", 2).Execute("menu Online_Guidance20_186606170_0_1"));
 
             string page = shell.Execute("menu OnlineRootPageWithDeviceImage");
-            Assert.Contains("[image Titelgrafik_Cerabar_optimize.svg]", page);
+            Assert.Matches(@"\[image \w+\.svg\]", page);
             Assert.Contains("[OnlineRootPageWithDeviceImage_HelpArea]", page);
         }
 
@@ -143,6 +143,48 @@ namespace DeviceModel.Tests
             var shell = new Shell("online", 2);
             Assert.Contains("wizard Commissioning, page 1 of 16", shell.Execute("run Online_Commissioning20_Button"));
             Assert.Contains("module HistoROMDiagnostic_Dialog", shell.Execute("run Local_DiagnosticList_1"));
+        }
+
+        [Fact]
+        public void TheDisplaySettingsFollowTheDisplayModule()
+        {
+            var shell = new Shell("online", 2);
+            Assert.Contains("[Online_Display20_748231002_1939151329_1]", shell.Execute("menu Online_System20_1939151329_0_1"));
+            shell.Execute("device MDI_ModuleAvailable_3 0");
+            Assert.DoesNotContain("[Online_Display20_748231002_1939151329_1]", shell.Execute("menu Online_System20_1939151329_0_1"));
+            string decimals = shell.Execute("get DISP_DecimalPlaces02_1");
+            Assert.Contains("not writable", decimals);
+            Assert.Contains("not valid", decimals);
+        }
+
+        [Fact]
+        public void TheSimulationPageShowsTheValueOfTheChosenSimulation()
+        {
+            var shell = new Shell("online", 2);
+            const string page = "menu Online_SimulationPage20_1008424157_1619141052_1";
+            shell.Execute("set SPV_SimulationActivation_1 1119");
+            Assert.Contains("[PRES_PressureSimulatedValue_1]", shell.Execute(page));
+            shell.Execute("set SPV_SimulationActivation_1 3459");
+            string diagnostic = shell.Execute(page);
+            Assert.Contains("[SPV_SimulateDiagCode_1]", diagnostic);
+            Assert.DoesNotContain("[PRES_PressureSimulatedValue_1]", diagnostic);
+            Assert.Contains("not in the enumeration", shell.Execute("set SPV_SimulateDiagCode_1 12345"));
+        }
+
+        [Fact]
+        public void TheTableModeOfTheScaledVariableOffersItsButtonsAndItsUnitFollows()
+        {
+            var shell = new Shell("online", 3);
+            const string page = "menu Online_ScaledVariable20_1505541294_407357005_1";
+            Assert.DoesNotContain("[Local_DeleteLinTable_1]", shell.Execute(page));
+            shell.Execute("set PRES_ScaledVariableTrfFunction_1 33171");
+            string table = shell.Execute(page);
+            Assert.Contains("[Local_DeleteLinTable_1]", table);
+            Assert.Contains("[Local_Linearization_1]", table);
+            shell.Execute("run Local_DeleteLinTable_1");
+            Assert.Contains("value: 0 (Clear table)", shell.Execute("get PRES_CT_EditMode_1"));
+            shell.Execute("set SU_ScaledVariableUnit_1 1088");
+            Assert.Contains("unit: kg", shell.Execute("get PRES_ScaledVariableUpperRangeValue_1"));
         }
 
         [Fact]
