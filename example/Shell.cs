@@ -247,9 +247,10 @@ namespace DeviceModel.Example
             if (info.OpenModule != null) text.Append($"; the host would open module {info.OpenModule} (not built here)");
             if (info.JumpToMenu == null) return text.ToString();
             // A jump given as a path of menus ("rootMenu;A;B") opens its last menu.
-            string menu = info.JumpToMenu.Split(';').Last();
-            text.AppendLine($"; the host opens menu {menu}");
-            return text.Append(Model.InfoOf(Menu(menu)).Wizard != null ? StartWizard(menu) : ShowMenu(Menu(menu))).ToString();
+            string name = info.JumpToMenu.Split(';').Last();
+            var menu = Menu(name);
+            text.AppendLine($"; the host opens menu {name}");
+            return text.Append(Model.InfoOf(menu).Wizard != null ? StartWizard(name) : ShowMenu(menu)).ToString();
         }
 
         private class UnknownNameException : Exception

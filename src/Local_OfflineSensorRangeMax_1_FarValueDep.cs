@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public class Local_OfflineSensorRangeMax_1_FarValueDep : FarValueDependency
     {
-        // The range value at the last run, in the base unit; null until the first run.
+        // The range value at the last run; null until the first run.
         private float? _lastValue;
 
         public override void DoCalculate(CalcInfo calcInfo)
@@ -39,23 +39,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 return;
             }
 
+            // Only a new range value is carried over. The first run, and a run caused by a
+            // refreshed device value, leave the device values as they are.
+            bool changed = _lastValue.HasValue && rangeMax.Value != _lastValue.Value;
+            _lastValue = rangeMax.Value;
+            if (!changed)
+            {
+                return;
+            }
+
             // The range value is in the SU_Pressure_1 unit, as Local_OfflineSensorRangeSelection_1_FarValueDep
             // writes it. The targets are in the unit of SU_Pressure_1_Local, from which
             // SU_Pressure_1_OfflineUnitDep converts them after a unit change.
             DatasetParameterContainer parameters = rangeMax.Parent as DatasetParameterContainer;
             ushort targetUnit = parameters != null ? parameters.SU_Pressure_1_Local.Value : pressureUnit.Value;
             ConvertUnits units = new ConvertUnits();
-            float baseValue = units.ConvertUnitsToBase_Pressure(rangeMax.Value, pressureUnit.Value);
-
-            // Only a new range is carried over, not the same range in another unit. The first run,
-            // and a run caused by a refreshed device value, leave the device values as they are.
-            bool changed = _lastValue.HasValue && Math.Abs(baseValue - _lastValue.Value) > 1e-5f * Math.Abs(baseValue);
-            _lastValue = baseValue;
-            if (!changed)
-            {
-                return;
-            }
-            float value = units.ConvertUnitsToActual_Pressure(baseValue, targetUnit);
+            float value = units.ConvertUnitsToActual_Pressure(units.ConvertUnitsToBase_Pressure(rangeMax.Value, pressureUnit.Value), targetUnit);
 
             WriteValue(calcInfo, upperRangeLimit, value);
             WriteValue(calcInfo, absoluteRange, value);
