@@ -423,6 +423,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             { 
                 // class DataObjectAttribute{STD_PasswordEnter_1}
+                new NotPersistentAttribute(), 
                 new CommunicationConfigHARTAttribute((short)130), 
                 new NotVisibleAttribute(), 
                 new ConstantHelpLinkAttribute(@"STD_PasswordEnter_1_1.html"), 
