@@ -3,7 +3,7 @@ using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-using System.Drawing;
+using Color = System.Drawing.Color;
 
 
 
