@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System;
-    using System.Drawing;
+    using Color = System.Drawing.Color;
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
