@@ -1,6 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System.Drawing;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
     using System.Linq;
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Extension.EDDDataTypes;

@@ -4,6 +4,7 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using System.Drawing;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -3,6 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.BasicDataTypes;
     using System.Drawing;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -5,6 +5,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using System.Drawing;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 
 

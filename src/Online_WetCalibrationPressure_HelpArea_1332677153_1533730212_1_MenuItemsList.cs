@@ -2,6 +2,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System;
     using System.Drawing;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
