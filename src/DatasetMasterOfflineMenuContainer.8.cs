@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Static counterpart to the NE107 dialog above: the item list is fixed by type and does
 		/// not react to alert parameter changes.
 		/// </summary>
-		private static DataObjectDecoratorAttributeBase[] Offline_NE107Configuration_1844388711_1985172862_1_MenuItemsList_Attrs()
+		private static DataObjectDecoratorAttributeBase[] Offline_NE107Configuration_1844388711_1985172862_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),

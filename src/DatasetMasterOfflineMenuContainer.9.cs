@@ -1487,7 +1487,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         ///NE107 Standard Configuration</summary>
         /// <model-element.Caption>
         ///NE107 Standard Configuration</model-element.Caption>
-        public EDDMenuDataObject Offline_NE107Configuration_1844388711_1985172862_1 = new EDDMenuDataObject(new AttributesProvider(Offline_NE107Configuration_1844388711_1985172862_1_MenuItemsList_Attrs));
+        public EDDMenuDataObject Offline_NE107Configuration_1844388711_1985172862_1 = new EDDMenuDataObject(new AttributesProvider(Offline_NE107Configuration_1844388711_1985172862_1_Attrs));
         
         /// <summary>
         ///500 Record: PRES_AdjEventAlertPressureDetected_1</summary>

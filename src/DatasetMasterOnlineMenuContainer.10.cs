@@ -1134,7 +1134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// 'Online.NE107Configuration_1844388711_1985172862_1'
         /// </summary>
-        public EDDMenuDataObject Online_NE107Configuration_1844388711_1985172862_1 = new EDDMenuDataObject(Online_NE107Configuration_1844388711_1985172862_1_MenuItemsList_Attrs);
+        public EDDMenuDataObject Online_NE107Configuration_1844388711_1985172862_1 = new EDDMenuDataObject(Online_NE107Configuration_1844388711_1985172862_1_Attrs);
         /// <summary>
         /// 'Online.500_Record_PRES_AdjEventAlertPressureDetected_1'
         /// </summary>

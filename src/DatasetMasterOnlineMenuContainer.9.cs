@@ -335,7 +335,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Menu holding the NE107 configuration items. It shares the resource key and GUID of the
 		/// embedded module dialog label and differs only in the displayed text.
 		/// </summary>
-		private static DataObjectDecoratorAttributeBase[] Online_NE107Configuration_1844388711_1985172862_1_MenuItemsList_Attrs()
+		private static DataObjectDecoratorAttributeBase[] Online_NE107Configuration_1844388711_1985172862_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{

@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			};
 		}
 
-		private static DataObjectDecoratorAttributeBase[] Offline_NE107Configuration_1844388711_1985172862_1_MenuItemsList_Attrs()
+		private static DataObjectDecoratorAttributeBase[] Offline_NE107Configuration_1844388711_1985172862_1_Attrs()
 		{
 			// Nine slots, as in the event record menus below. A slot that has no value still holds
 			// null so that each later attribute stays at the same index: the label is at index 7

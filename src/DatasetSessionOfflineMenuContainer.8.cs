@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public EDDMenuDataObject Offline_822_Record_SP_AdjEventProcessTemperature_1 = new EDDMenuDataObject(Offline_822_Record_SP_AdjEventProcessTemperature_1_Attrs);
         public EDDMenuDataObject Offline_841_Record_SP_AdjEventSensorRange_1 = new EDDMenuDataObject(Offline_841_Record_SP_AdjEventSensorRange_1_Attrs);
         public EDDMenuDataObject Offline_841_Record_SP_AdjEventSensorRange_Helparea_1 = new EDDMenuDataObject(Offline_841_Record_SP_AdjEventSensorRange_Helparea_1_Attrs);
-        public EDDMenuDataObject Offline_NE107Configuration_1844388711_1985172862_1 = new EDDMenuDataObject(Offline_NE107Configuration_1844388711_1985172862_1_MenuItemsList_Attrs);
+        public EDDMenuDataObject Offline_NE107Configuration_1844388711_1985172862_1 = new EDDMenuDataObject(Offline_NE107Configuration_1844388711_1985172862_1_Attrs);
         /// <summary>
         /// The three wizard start pages are objects in their own right, separate from the
         /// Commissioning20, ImportExport and Compare menus declared above. Changing the attributes

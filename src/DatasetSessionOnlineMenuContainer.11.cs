@@ -346,7 +346,7 @@ private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObje
 /// This is a navigation menu, not a tree, so it uses a constant item list with no dependency. Only
 /// the tree-style module menu above changes with alert parameters.
 /// </summary>
-private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NE107Configuration_1844388711_1985172862_1_MenuItemsList_Attrs()
+private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_NE107Configuration_1844388711_1985172862_1_Attrs()
 {
     return new DataObjectDecoratorAttributeBase[]
     {

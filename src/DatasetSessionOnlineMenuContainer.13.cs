@@ -1128,7 +1128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Attributes of the DataObject "Online_NE107Configuration_1844388711_1985172862_1"
         /// </summary>
-        public EDDMenuDataObject Online_NE107Configuration_1844388711_1985172862_1 = new  EDDMenuDataObject(Online_NE107Configuration_1844388711_1985172862_1_MenuItemsList_Attrs);
+        public EDDMenuDataObject Online_NE107Configuration_1844388711_1985172862_1 = new  EDDMenuDataObject(Online_NE107Configuration_1844388711_1985172862_1_Attrs);
         /// <summary>
         /// Attributes of the DataObject "Online_500_Record_PRES_AdjEventAlertPressureDetected_1"
         /// </summary>
