@@ -6,7 +6,7 @@ using global::CoDIA.Extension.DataTypes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// Attribute providers of the fields in DatasetParameterContainer.31.cs that had none: the
+    /// Attribute providers of the fields in DatasetParameterContainer.DataObjectFields.cs that had none: the
     /// module sets _1 and _2 (and availability and hardware version of set _3), written like their
     /// _3 and _4 siblings with the module selector of their own set (_1 0x00, _2 0x01, _3 0x02,
     /// _4 0x03), and scaled variable value 1 of the local copies.
