@@ -136,13 +136,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
 
             ///making sure PV min is not set below absolute minimum for this type of sensor.
-            PV_loweVal = unitsConvFactors.ConvertUnitsToActual_Pressure(minPressureVal, (ushort)1137);
+            PV_loweVal = unitsConvFactors.ConvertUnitsToActual_Pressure(minPressureVal, 1137);
             // The range values are assigned directly, even when online. Only the later values go
             // through the online/offline split.
             lrv.Value = (float)PV_loweVal;
 
             ///making sure PV max is not set above absolute maximum for this type of sensor.
-            PV_upperVal = unitsConvFactors.ConvertUnitsToActual_Pressure(maxPressureVal, (ushort)1137);
+            PV_upperVal = unitsConvFactors.ConvertUnitsToActual_Pressure(maxPressureVal, 1137);
             urv.Value = (float)PV_upperVal;
 
             ///making sure temperature on screen variables are not set below absolute minimum for this type of sensor
