@@ -21,8 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         // CHECK_ENUMERATION
         Log.Debug(this, "Enumeration Dependency: SimulationDiagnosisList");
-        // The provider gives "Off" and the first event both position 0; each entry gets its own
-        // position here, the codes stay as they are.
+        // Each entry keeps its position in list order, the codes stay as they are.
         List<IEnumListItem> events = new List<IEnumListItem>();
         foreach (IEnumListItem item in new DiagCodeSimulation_ENUM32().GetList().Items)
         {

@@ -25,5 +25,13 @@ namespace DeviceModel.Tests
             Assert.Equal(list.Items.Count, list.Items.Select(i => i.Value).Distinct().Count());
             Assert.Equal("Check Trim 1 go", list.Find(33554436).Label.ToString());
         }
+
+        [Fact]
+        public void TheDiagnosticSimulationListGivesEachEntryItsOwnPosition()
+        {
+            var items = new DiagCodeSimulation_ENUM32().GetList().Items;
+
+            Assert.Equal(Enumerable.Range(0, items.Count), items.Select(i => i.Position));
+        }
     }
 }
