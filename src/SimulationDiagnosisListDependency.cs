@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
@@ -21,13 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         // CHECK_ENUMERATION
         Log.Debug(this, "Enumeration Dependency: SimulationDiagnosisList");
-        // Each entry keeps its position in list order, the codes stay as they are.
-        List<IEnumListItem> events = new List<IEnumListItem>();
-        foreach (IEnumListItem item in new DiagCodeSimulation_ENUM32().GetList().Items)
-        {
-            events.Add(new EnumListItem(events.Count, item.Value, item.Label));
-        }
-        me.EnumList = new EnumItemsList(events);
+        me.EnumList = new DiagCodeSimulation_ENUM32().GetList();
         calcInfo.CheckAttribute(me, "EnumList");
 
         // CHECK_READONLY
